@@ -27,8 +27,8 @@ public class ScreenHandlerTests
     IILBO ilbo;
     IContext ISMContext;
     IIlboCallOut callout;
-    Dictionary<string, object> items = new Dictionary<string, object> { { "ouinstance", "1" } };
-    Exception ex = new Exception("step failed");
+    Dictionary<string, object> items, givenItems;
+    Exception ex, givenEx;
 
     // Joins the screen as the runtime does: a request with a session that holds the session manager.
     void Join(string className)
@@ -43,21 +43,23 @@ public class ScreenHandlerTests
         ilbo = (IILBO)screen;
         ISMContext = (IContext)screen;
         callout = (IIlboCallOut)screen;
+        items = givenItems = new Dictionary<string, object> { { "ouinstance", "1" } };
+        ex = givenEx = new Exception("step failed");
     }
 
-    void AssertUntouched(Dictionary<string, object> before, Exception exBefore)
+    void AssertUntouched()
     {
-        Assert.Same(before, items);
+        Assert.Same(givenItems, items);
         Assert.Equal("1", items["ouinstance"]);
         Assert.Single(items);
-        Assert.Same(exBefore, ex);
+        Assert.Same(givenEx, ex);
     }
 
     [Theory, MemberData(nameof(Screens))]
     public void ScreenSetUp(string className)
     {
         Join(className);
-        var before = items; var exBefore = ex; var manager = ISManager; var context = ISMContext;
+        var manager = ISManager; var context = ISMContext;
         Assert.True(callout.Constructor_Start(ref items));
         callout.InitializeControls_Start(ref items);
         callout.InitializeControls_End(ref items);
@@ -73,7 +75,7 @@ public class ScreenHandlerTests
         ilbo.ResetControls();
         callout.ResetControls_End(ref items);
         callout.ResetControls_ErrHdlr(ref items, ref ex);
-        AssertUntouched(before, exBefore);
+        AssertUntouched();
         Assert.Same(manager, ISManager);
         Assert.Same(context, ISMContext);
         Assert.Empty(messages.Entries);
@@ -83,7 +85,6 @@ public class ScreenHandlerTests
     public void ControlsDataItemsAndVariables(string className)
     {
         Join(className);
-        var before = items; var exBefore = ex;
         string sControlID = "btnSearch", sLinkID = "main", sDataItemName = "customer", sValue = "C001", sVariable = "ou";
         long nInstance = 2;
         Assert.Null(ilbo.GetControl(sControlID));
@@ -106,14 +107,13 @@ public class ScreenHandlerTests
         Assert.Null(callout.GetVariable(ref sVariable, ref items));
         Assert.Equal(new object[] { "btnSearch", "main", "customer", "C001", "ou", 2L },
             new object[] { sControlID, sLinkID, sDataItemName, sValue, sVariable, nInstance });
-        AssertUntouched(before, exBefore);
+        AssertUntouched();
     }
 
     [Theory, MemberData(nameof(Screens))]
     public void Tasks(string className)
     {
         Join(className);
-        var before = items; var exBefore = ex;
         IMessage IMsg = messages;
         IScreenObjectLauncher IHandler = null;
         IDataBroker IDBroker = null;
@@ -156,14 +156,13 @@ public class ScreenHandlerTests
         Assert.All(results, Assert.True);
         Assert.False(bServiceResult);
         Assert.Equal("search_svc", sServiceName);
-        AssertUntouched(before, exBefore);
+        AssertUntouched();
     }
 
     [Theory, MemberData(nameof(Screens))]
     public void ScreenData(string className)
     {
         Join(className);
-        var before = items; var exBefore = ex;
         var document = new XmlDocument();
         document.LoadXml("<screen><tab name=\"main\"><item id=\"customer\">C001</item></tab></screen>");
         XmlNode node = document.DocumentElement, original = node;
@@ -188,14 +187,13 @@ public class ScreenHandlerTests
         Assert.Equal("", callout.GetDisplayURL_End(ref sTabName));
         Assert.Equal("", callout.GetDisplayURL_ErrHdlr(ref sTabName, ref ex));
         Assert.Equal("main|search", sTabName + "|" + sTaskName);
-        AssertUntouched(before, exBefore);
+        AssertUntouched();
     }
 
     [Theory, MemberData(nameof(Screens))]
     public void PreProcessing(string className)
     {
         Join(className);
-        var before = items; var exBefore = ex;
         Assert.True(callout.PreProcess1_Start(ref items));
         Assert.True(ilbo.PreProcess1());
         Assert.True(callout.PreProcess1_End(ref items));
@@ -210,14 +208,13 @@ public class ScreenHandlerTests
         Assert.True(ilbo.PreProcess3());
         Assert.True(callout.PreProcess3_End(ref items));
         Assert.True(callout.PreProcess3_ErrHdlr(ref items, ref ex));
-        AssertUntouched(before, exBefore);
+        AssertUntouched();
     }
 
     [Theory, MemberData(nameof(Screens))]
     public void ContextValues(string className)
     {
         Join(className);
-        var before = items; var exBefore = ex;
         string sContextName = "OUFrame";
         object sContextValue = "ou1";
         Assert.Equal(true, ISMContext.GetContextValue("any name"));
@@ -230,7 +227,7 @@ public class ScreenHandlerTests
         Assert.Null(callout.GetContextValue_End(ref sContextName, ref items));
         Assert.Null(callout.GetContextValue_ErrHdlr(ref sContextName, ref items, ref ex));
         Assert.Equal("OUFrame=ou1", sContextName + "=" + sContextValue);
-        AssertUntouched(before, exBefore);
+        AssertUntouched();
     }
 
     void Fill(string sMethod, string sErrNumber, string sErrMessage)
