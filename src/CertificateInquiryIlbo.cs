@@ -34,7 +34,7 @@ using Plf.Ramco.WebCallout.Interface;
 
 namespace App.ScreenHandlers
 {
-    #region Constructor
+    #region class CertificateInquiryIlbo
 
     /// <summary>
     /// This is the per-screen extension class behind IILBO, IContext and IIlboCallOut. The first
